@@ -146,10 +146,8 @@ namespace Bindings.Tests
 			var (bridge, page) = Host.Page ();
 			var brandBoost = Host.Session ();
 			page.consoleVersion = "1.2";
-			int before = 0;
-			// The first round looks the classes up and makes the wrappers, which stay.
-			for (int round = 0; round < 2; round++) {
-				before = round == 1 ? JavaVM.LiveReferences : 0;
+			void Calls ()
+			{
 				bridge.ShowConfirm ("a", "b", "c", "d", "e");
 				bridge.ConsoleVersion ();
 				brandBoost.ItemGranted ("key");
@@ -157,6 +155,10 @@ namespace Bindings.Tests
 				WTAdsAPIAdSizes.ValueOf ("AdSize200x200");
 				BrandBoostAPIPosition.Values ();
 			}
+			// The first round looks the classes up and makes the wrappers, which stay.
+			Calls ();
+			int before = JavaVM.LiveReferences;
+			Calls ();
 			Assert.Equal (before, JavaVM.LiveReferences);
 		}
 	}
