@@ -36,9 +36,12 @@ namespace Com.Valdefen.Brandboost
 			if (id_valueOf_Ljava_lang_String_ == IntPtr.Zero)
 				id_valueOf_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "valueOf", "(Ljava/lang/String;)Lcom/valdefen/brandboost/BrandBoostAPI$Position;");
 			IntPtr native_p0 = JNIEnv.NewString (p0);
-			global::Com.Valdefen.Brandboost.BrandBoostAPIPosition __ret = global::Java.Lang.Object.GetObject<global::Com.Valdefen.Brandboost.BrandBoostAPIPosition> (JNIEnv.CallStaticObjectMethod  (class_ref, id_valueOf_Ljava_lang_String_, new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
-			JNIEnv.DeleteLocalRef (native_p0);
-			return __ret;
+			try {
+				global::Com.Valdefen.Brandboost.BrandBoostAPIPosition __ret = global::Java.Lang.Object.GetObject<global::Com.Valdefen.Brandboost.BrandBoostAPIPosition> (JNIEnv.CallStaticObjectMethod  (class_ref, id_valueOf_Ljava_lang_String_, new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
+				return __ret;
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		static IntPtr id_values;

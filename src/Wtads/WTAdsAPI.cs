@@ -52,9 +52,12 @@ namespace Com.Valdefen.Wtads
 			IntPtr native_p0 = JNIEnv.NewString (p0);
 			// GetObject with TransferLocalRef reuses or builds the managed wrapper and frees the
 			// returned local reference, so equal constants map to the same Java enum object.
-			global::Com.Valdefen.Wtads.WTAdsAPIAdSizes __ret = global::Java.Lang.Object.GetObject<global::Com.Valdefen.Wtads.WTAdsAPIAdSizes> (JNIEnv.CallStaticObjectMethod  (class_ref, id_valueOf_Ljava_lang_String_, new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
-			JNIEnv.DeleteLocalRef (native_p0);
-			return __ret;
+			try {
+				global::Com.Valdefen.Wtads.WTAdsAPIAdSizes __ret = global::Java.Lang.Object.GetObject<global::Com.Valdefen.Wtads.WTAdsAPIAdSizes> (JNIEnv.CallStaticObjectMethod  (class_ref, id_valueOf_Ljava_lang_String_, new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
+				return __ret;
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		static IntPtr id_values;

@@ -154,6 +154,8 @@ namespace Bindings.Tests
 				brandBoost.RetrieveItemKey ();
 				WTAdsAPIAdSizes.ValueOf ("AdSize200x200");
 				BrandBoostAPIPosition.Values ();
+				Assert.Throws<java.lang.IllegalArgumentException> (() => WTAdsAPIAdSizes.ValueOf ("AdSize1x1"));
+				Assert.Throws<java.lang.IllegalArgumentException> (() => BrandBoostAPIPosition.ValueOf ("Middle"));
 			}
 			// The first round looks the classes up and makes the wrappers, which stay.
 			Calls ();

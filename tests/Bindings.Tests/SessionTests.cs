@@ -1,4 +1,5 @@
 using Android.App;
+using Android.Runtime;
 using Com.Valdefen.Brandboost;
 using Java.Interop;
 using Xunit;
@@ -8,6 +9,11 @@ namespace Bindings.Tests
 {
 	public class SessionTests
 	{
+		[Register ("com/example/game/NamedCallbacks")]
+		class NamedCallbacks : global::Java.Lang.Object, IBrandBoostCallbacks
+		{
+		}
+
 		[Fact]
 		public void SessionGetsItsArgumentsAndRunsFromLaunchToShutdown ()
 		{
@@ -22,6 +28,9 @@ namespace Bindings.Tests
 			Assert.Equal ("app-key", session.appKey);
 			Assert.True (session.flag);
 			Assert.Same (JavaVM.Get (callbacks.Handle), session.callbacks);
+			// An app's callbacks class may name its own Java callable wrapper.
+			var named = new NamedCallbacks ();
+			Assert.Same (JavaVM.Get (named.Handle), Host.Java<com.valdefen.brandboost.BrandBoost> (new BrandBoost (activity, specification, "app-key", true, named)).callbacks);
 			brandBoost.Launch ();
 			Assert.True (session.running);
 			brandBoost.Shutdown ();

@@ -199,9 +199,9 @@ namespace Java.Interop
 		}
 
 		/// <summary>
-		/// A new Java-side peer for a managed class: an instance of the nearest Java class that a
-		/// [Register] on the class or a base names, which also implements the Java interfaces that its
-		/// bound interfaces name.
+		/// A new Java-side peer for a managed class: an instance of the nearest Java class that a bound
+		/// class's [Register] (DoNotGenerateAcw) names, which also implements the Java interfaces that
+		/// its bound interfaces name. An app class's own [Register] names only its Java callable wrapper.
 		/// </summary>
 		internal static unsafe IntPtr CreatePeer (Type managed, string signature, JValue* args)
 		{
@@ -215,7 +215,7 @@ namespace Java.Interop
 		static ConstructorInfo PeerConstructor (Type managed, string signature)
 		{
 			Type type = managed;
-			while (type.GetCustomAttribute<RegisterAttribute> (false) == null)
+			while (type.GetCustomAttribute<RegisterAttribute> (false)?.DoNotGenerateAcw != true)
 				type = type.BaseType;
 			Type javaClass = FindClass (type.GetCustomAttribute<RegisterAttribute> (false).Name);
 			var constructor = (ConstructorInfo) FindMember (javaClass, "<init>", signature, false, false);
